@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using Microsoft.Win32.SafeHandles;
+
+namespace VelnoTec
+{
+    /// <summary>
+    /// Handler signature raised for removable drive arrival and removal events.
+    /// </summary>
+    public delegate void DriveDetectorEventHandler(object sender, DriveDetectorEventArgs e);
+}
