@@ -39,7 +39,7 @@ namespace VelnoTec
         /// by each constructor.
         /// </summary>
         public static bool yes_No_checked = false;
-        ModifyExistingDevice _mdfyExc_dvc = null;
+        EnterNewDevice _mdfyExc_dvc = null;
         int aMin = 0;
         int amax = 0;
         public Form1 form_object = null;

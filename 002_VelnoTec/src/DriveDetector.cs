@@ -7,4 +7,11 @@ namespace VelnoTec
     /// Handler signature raised for removable drive arrival and removal events.
     /// </summary>
     public delegate void DriveDetectorEventHandler(object sender, DriveDetectorEventArgs e);
+
+    /// <summary>
+    /// Arguments of a drive arrival or removal event.
+    /// </summary>
+    public class DriveDetectorEventArgs : System.EventArgs
+    {
+    }
 }
