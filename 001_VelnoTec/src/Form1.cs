@@ -126,7 +126,7 @@ namespace VelnoTec
 
         private void btn_add_Click(object sender, EventArgs e)
         {
-            new EnterNewDevice(db, this).ShowDialog(this);
+            new EnterNewDevice(db, this).Show(this);
         }
 
         private void btn_modify_Click(object sender, EventArgs e)
@@ -140,17 +140,17 @@ namespace VelnoTec
             int digits = 0;
             int.TryParse(cells[6].Value.ToString(), out digits);
             new EnterNewDevice(cells[0].Value.ToString(), cells[1].Value.ToString(), cells[2].Value.ToString(), cells[3].Value.ToString(),
-                cells[4].Value.ToString(), cells[5].Value.ToString(), db, digits, this).ShowDialog(this);
+                cells[4].Value.ToString(), cells[5].Value.ToString(), db, digits, this).Show(this);
         }
 
         private void btn_export_Click(object sender, EventArgs e)
         {
-            new Export(db.fillwhiteList(), db, this).ShowDialog(this);
+            new Export(db.fillwhiteList(), db, this).Show(this);
         }
 
         private void btn_credentials_Click(object sender, EventArgs e)
         {
-            new LoginForm(db, 1).ShowDialog(this);
+            new LoginForm(db, 1).Show(this);
         }
 
         private void btn_licenceKey_Click(object sender, EventArgs e)
@@ -166,7 +166,7 @@ namespace VelnoTec
                 MessageBox.Show("No licence key is stored");
                 return;
             }
-            new MyMessegeBox(regKey).ShowDialog(this);
+            new MyMessegeBox(regKey).Show(this);
         }
 
         private void btn_checkUpdates_Click(object sender, EventArgs e)
