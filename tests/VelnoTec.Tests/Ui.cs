@@ -91,10 +91,19 @@ namespace VelnoTec.Tests
         /// <summary>
         /// Clicks a control of the form, as the user does, through its Click event.
         /// </summary>
-        public static List<string> Click(object form, string control, DialogResult answer = DialogResult.OK, string file = null)
+        public static List<string> Click(object form, string control, DialogResult answer = DialogResult.OK, string file = null,
+            Action<Form> onForm = null)
         {
             Control target = (Control)Get(form, control);
-            return Run(() => Call(target, "OnClick", EventArgs.Empty), answer, file);
+            return Run(() => Call(target, "OnClick", EventArgs.Empty), answer, file, onForm);
+        }
+
+        /// <summary>
+        /// The form of this type that opened last.
+        /// </summary>
+        public static T Opened<T>() where T : Form
+        {
+            return (T)OpenForms().FindLast(form => form is T);
         }
 
         public static T Field<T>(object target, string name)
