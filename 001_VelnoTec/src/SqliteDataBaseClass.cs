@@ -21,12 +21,8 @@ namespace VelnoTec
         /// </summary>
         public SqliteDataBaseClass(string fileName, string folder)
         {
-            if (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder))
-            {
-                Directory.CreateDirectory(folder);
-            }
-            string path = Path.Combine(folder ?? "", fileName);
-            connection = new SQLiteConnection("Data Source=" + path);
+            Directory.CreateDirectory(folder);
+            connection = new SQLiteConnection("Data Source=" + Path.Combine(folder, fileName));
             connection.Open();
             CreateTables();
         }
