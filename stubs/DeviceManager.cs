@@ -47,15 +47,16 @@ namespace VelnoTec
         }
 
         /// <summary>
-        /// Enables or disables the plugged-in device with this instance path, if one has it.
+        /// Enables or disables the plugged-in device with this instance path and returns it; null
+        /// when none has that path.
         /// </summary>
-        public static void SetDeviceEnabled(string instancePath, bool enable)
+        public static UsbDevice SetDeviceEnabled(string instancePath, bool enable)
         {
             List<UsbDevice> devices = GetUsbDevices();
             UsbDevice device = devices.Find(d => d.InstancePath.Equals(instancePath, StringComparison.OrdinalIgnoreCase));
             if (device == null)
             {
-                return;
+                return null;
             }
             device.Enabled = enable;
             List<string> lines = new List<string>();
@@ -64,6 +65,7 @@ namespace VelnoTec
                 lines.Add((d.Enabled ? "enabled " : "disabled ") + d.InstancePath + " " + d.Description);
             }
             File.WriteAllLines(DevicesFile, lines);
+            return device;
         }
     }
 }

@@ -84,12 +84,11 @@ namespace VelnoTec
         /// </summary>
         public void Enable_Diable_Device(string instancePath, bool enable, string caller)
         {
-            UsbDevice device = DeviceManager.GetUsbDevices().Find(d => d.InstancePath.Equals(instancePath, StringComparison.OrdinalIgnoreCase));
+            UsbDevice device = DeviceManager.SetDeviceEnabled(instancePath, enable);
             if (device == null)
             {
                 return;
             }
-            DeviceManager.SetDeviceEnabled(instancePath, enable);
 
             string[] ids = SplitInstancePath(instancePath);
             SQLiteCommand cmd = db.CreateCMD();
