@@ -379,14 +379,14 @@ namespace VelnoTec
             List<string> piecesWHiteList = new List<string>();
             int NumberOfSelected = 0;
             int NumberOfUnselected = 0;
+            // The grid is emptied once, before the imported rows are read. The loop below then
+            // rebuilds it from the whole local allow list, so after an import the grid shows every
+            // local entry and not only the imported ones.
+            this.dataGridView_toshw_exportlist.RowCount = 0;
             if (datareader.HasRows)
             {
                 while (datareader.Read())
                 {
-                    // The grid is emptied on every imported row. The loop below then rebuilds it
-                    // from the whole local allow list, so after an import the grid shows every
-                    // local entry and not only the imported ones.
-                    this.dataGridView_toshw_exportlist.RowCount = 0;
                     piecesWHiteList.Clear();
                     NumberOfSelected = 0;
                     int numberofDigitsToCompare = 0;

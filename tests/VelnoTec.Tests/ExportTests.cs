@@ -55,6 +55,10 @@ namespace VelnoTec.Tests
         [Fact]
         public void Import_adds_the_entries_of_a_db_file_and_shows_the_whole_whitelist()
         {
+            new SqliteDataBaseClass("Empty.db", folder);
+            Ui.Click(export, "btn_import", file: Path.Combine(folder, "Empty.db"));
+            Assert.Equal(2, Grid.RowCount);
+
             SqliteDataBaseClass other = new SqliteDataBaseClass("Other.db", folder);
             other.InsertNewDeviceINWHiteList("Imported", "M3", "4000", "0001", "B2", "B2", 0, 0);
             other.InsertNewDeviceINWHiteList("Single", "M1", "0652", "5E0E", "A1", "A1", 0, 0);
