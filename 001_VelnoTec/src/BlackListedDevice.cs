@@ -131,6 +131,7 @@ namespace VelnoTec
             }
             catch (Exception ex)
             {
+                MessageBox.Show("The list could not be saved in " + AppDataPath + ": " + ex.Message);
             }
         }
 
@@ -219,7 +220,7 @@ namespace VelnoTec
             }
             catch (Exception ep)
             {
-
+                MessageBox.Show("The list could not be printed: " + ep.Message);
             }
         }
 

@@ -83,6 +83,8 @@ namespace VelnoTec
             string UniqueIDEnd, SqliteDataBaseClass sqlDBcls,int comp_digits, Form1 object_form)
         {
             Update_new_flag = 1;
+            // This is the dialog that modifies the record, which the save button closes.
+            _mdfyExc_dvc = this;
             rowIndex = comp_digits;
             USB_Name = Dev_name;
             product_no = productNo;
@@ -343,7 +345,9 @@ namespace VelnoTec
                    MessageBox.Show("please enter the Max range");
                }
            }
-           catch (Exception ex) { }
+           catch (Exception ex) {
+               MessageBox.Show("Enter the values");
+           }
        }
 
        private void button_Delete_Click(object sender, EventArgs e)
@@ -436,7 +440,7 @@ namespace VelnoTec
                    int to = 0;
 
                    bool flag1 = int.TryParse(tempFromStr, out from);
-                   bool flag2 = int.TryParse(tempFromStr, out to);
+                   bool flag2 = int.TryParse(tempToStr, out to);
 
                    for (int i = from; i <= to; i++)
                    {
@@ -603,6 +607,7 @@ namespace VelnoTec
                    uIdStr = "USB\\VID_" + vid + "&PID_" + pid + "\\" + uniqueIDStart;
                }
            }
+           _reader.Close();
 
            int iLen = 0;
            int slidx = 0;

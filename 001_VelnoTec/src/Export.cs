@@ -11,9 +11,9 @@ namespace VelnoTec
     {
         private ContextMenuStrip contextMenuStrip;
         /// <summary>
-        /// This field is static, so its value is shared by every Export instance and outlives a
-        /// single opening of this form. It is true only while every row has been selected through
-        /// the header button or Ctrl+A.
+        /// This field is static, so its value is shared by every Export instance; each new Export
+        /// form starts it at false. It is true only while every row has been selected through the
+        /// header button or Ctrl+A.
         /// </summary>
         public static bool All_RECORD_SELECT = false;
         /// <summary>
@@ -37,6 +37,7 @@ namespace VelnoTec
         public Export(SQLiteDataReader datareader, SqliteDataBaseClass sqlite, Form1 FormObject)
         {
             InitializeComponent();
+            All_RECORD_SELECT = false;
             dataGridView_toshw_exportlist.ClearSelection();
             form_object = FormObject;
             // This is the same style object the designer assigned to the grid, so these edits
@@ -81,6 +82,12 @@ namespace VelnoTec
             contextMenuStrip.Items[0].Enabled = true;            
             if (e.ClickedItem == contextMenuStrip.Items[0])
             {
+                // As with the Export button, an empty selection is rejected before the save dialog.
+                if (this.dataGridView_toshw_exportlist.SelectedRows.Count == 0)
+                {
+                    MessageBox.Show("Please select the record to export");
+                    return;
+                }
                 string pathtosave1 = pathtosave();
                 // An empty string means the save dialog was cancelled, so nothing is written.
                 if (pathtosave1 != "")
@@ -119,6 +126,7 @@ namespace VelnoTec
                                 int.TryParse(readNewSqlite["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
                             }
                         }
+                        readNewSqlite.Close();
                         // The argument order is name, part number, VID, PID, ID from, ID to, digit
                         // count, then the grid index of the row.
                         sb.InsertNewDeviceINWHiteList(DevicenameSelected, PartnumberSelected, VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected, numberofDigitsToCompare, index);
@@ -369,8 +377,12 @@ namespace VelnoTec
                 string sql = "SELECT * FROM whitelist;";
                 SQLiteDataReader datareader = sb1.ExecuteQuerySQL(sql, cMD);
                 FillTheExportListGrid(datareader);
-                // Clears the selection so no rebuilt row starts out marked for export.
+                datareader.Close();
+                cMD.Connection.Close();
+                // Clears the selection and the toggle list so no rebuilt row starts out marked for
+                // export.
                 this.dataGridView_toshw_exportlist.ClearSelection();
+                selectedRow.Clear();
             } 
         }
         public void FillTheExportListGrid(SQLiteDataReader datareader)
@@ -745,6 +757,7 @@ namespace VelnoTec
                                     int.TryParse(readNewSqlite["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
                                 }
                             }
+                            readNewSqlite.Close();
                             sb.InsertNewDeviceINWHiteList(DevicenameSelected, PartnumberSelected, VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected, numberofDigitsToCompare, index);
                             count = count + 1;
                         }
@@ -849,6 +862,7 @@ namespace VelnoTec
             System.Drawing.Font printFontItem = new System.Drawing.Font("Microsoft Sans Serif", 9);
             System.Drawing.SizeF labelWidth;
             labelWidth = System.Windows.Forms.TextRenderer.MeasureText(columnsString, printFontItem);
+            printFontItem.Dispose();
             // The measured width is already a whole number of pixels, so this parse always
             // succeeds.
             bool result = int.TryParse(labelWidth.Width.ToString(), out width);

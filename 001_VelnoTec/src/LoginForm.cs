@@ -386,6 +386,7 @@ namespace VelnoTec
                     sPassWord = dr["Password"].ToString();
                 }
             }
+            dr.Close();
         }
 
         private void btn_Loginform_Cancel_Click(object sender, EventArgs e)

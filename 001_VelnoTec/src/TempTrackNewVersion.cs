@@ -71,7 +71,7 @@ namespace VelnoTec
                 
                 string ip = getIP();
                 string version = getAppVersion();
-                string URL = "http://updates.example/server/api.php?rquest=checkupdate";
+                string URL = "https://updates.example/server/api.php?rquest=checkupdate";
                 System.Net.WebRequest req = System.Net.WebRequest.Create(URL);
                 
 
@@ -107,7 +107,7 @@ namespace VelnoTec
                 ((HttpWebRequest)req).UserAgent = "my-application/0.1";
                 using (StreamWriter sw = new StreamWriter(req.GetRequestStream()))
                 {
-                    string post = "clientIP=" + @ip + "&clientToken=" + UniqueKey + "&vVersion=" + @version + "&kKey=" + Password + "&clientType="+1;
+                    string post = "clientIP=" + WebUtility.UrlEncode(@ip) + "&clientToken=" + WebUtility.UrlEncode(UniqueKey) + "&vVersion=" + WebUtility.UrlEncode(@version) + "&kKey=" + WebUtility.UrlEncode(Password) + "&clientType="+1;
                     sw.Write(post);
                     sw.Close();
                 }
@@ -130,7 +130,7 @@ namespace VelnoTec
                     int eError = -1;
                     bool eErrorB = int.TryParse((string)jserverActivationResponse["eError"], out eError);
                     int uptodate = -1;
-                     eErrorB = int.TryParse((string)jserverActivationResponse["updateAvailable"], out uptodate);
+                     eErrorB &= int.TryParse((string)jserverActivationResponse["updateAvailable"], out uptodate);
                     if ((eError != 0) || (uptodate != 1) || (!eErrorB))
                     {
                         Filepath = "";
@@ -187,7 +187,7 @@ namespace VelnoTec
             }
             catch (Exception e)
             {
-                
+                MessageBox.Show("The new version could not be installed: " + e.Message);
             }
         }
 
@@ -298,6 +298,7 @@ namespace VelnoTec
                         UniqueKey = SoftwareLocker.EncryptRegistry.base64Encode(UniqueKey);
                     }
                 }
+                SQLrShowDLog.Close();
             }
             catch (Exception e)
             {
@@ -330,8 +331,7 @@ namespace VelnoTec
             try
             {
 
-                string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-                version = version.Substring(0, 3);
+                string version = Assembly.GetExecutingAssembly().GetName().Version.ToString(2);
                 return version;
             }
             catch (Exception e)

@@ -1,10 +1,17 @@
 // Stand-in for the program's update server, which can't be had here. It answers the update check
-// that TempTrackNewVersion posts to /server/api.php?rquest=checkupdate and serves the installer
-// that the answer points to. The program reaches it through http_proxy, its own address unchanged.
+// that TempTrackNewVersion posts to https://updates.example/server/api.php?rquest=checkupdate and
+// serves the installer that the answer points to. The program reaches it through http_proxy, its own
+// address unchanged: the stand-in takes the proxy's CONNECT and speaks HTTPS in the tunnel, with the
+// certificate for updates.example in updates.example.pfx (made for this stand-in; the same
+// certificate without its key is updates.example.crt, for the machine to trust).
 // Usage: mono UpdateServer.exe PORT NEWEST_VERSION INSTALLER_FILE
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json.Linq;
@@ -15,62 +22,150 @@ namespace UpdateServer
     public class UpdateServer
     {
         private const string DownloadPath = "/download/setup.exe";
-        private readonly HttpListener listener = new HttpListener();
+        private readonly TcpListener listener;
         private readonly Version newestVersion;
         private readonly string installerFile;
+
+        public readonly X509Certificate2 Certificate;
+
+        /// <summary>
+        /// The form that the last update check posted, as it arrived.
+        /// </summary>
+        public string PostedForm { get; private set; }
 
         public UpdateServer(int port, string newestVersion, string installerFile)
         {
             this.newestVersion = new Version(newestVersion);
             this.installerFile = installerFile;
-            listener.Prefixes.Add("http://*:" + port + "/");
+            listener = new TcpListener(IPAddress.Loopback, port);
+            using (Stream pfx = typeof(UpdateServer).Assembly.GetManifestResourceStream("updates.example.pfx"))
+            {
+                byte[] bytes = new byte[pfx.Length];
+                pfx.Read(bytes, 0, bytes.Length);
+                Certificate = new X509Certificate2(bytes, "", X509KeyStorageFlags.Exportable);
+            }
         }
 
         public void Start()
         {
             listener.Start();
-            listener.BeginGetContext(OnRequest, null);
+            listener.BeginAcceptTcpClient(OnConnection, null);
         }
 
         public void Stop()
         {
-            listener.Close();
+            listener.Stop();
         }
 
-        private void OnRequest(IAsyncResult result)
+        private void OnConnection(IAsyncResult result)
         {
-            HttpListenerContext context;
+            TcpClient client;
             try
             {
-                context = listener.EndGetContext(result);
-                listener.BeginGetContext(OnRequest, null);
+                client = listener.EndAcceptTcpClient(result);
+                listener.BeginAcceptTcpClient(OnConnection, null);
             }
-            catch (ObjectDisposedException)
+            catch (Exception)
             {
+                // The listener was stopped.
                 return;
             }
-            using (HttpListenerResponse response = context.Response)
+            using (client)
             {
-                HttpListenerRequest request = context.Request;
-                byte[] body;
-                if (request.HttpMethod == "POST" && request.Url.AbsolutePath == "/server/api.php" && request.QueryString["rquest"] == "checkupdate")
+                try
                 {
-                    string form = new StreamReader(request.InputStream).ReadToEnd();
-                    string downloadAddress = "http://" + request.UserHostName + DownloadPath;
-                    body = Encoding.UTF8.GetBytes(CheckUpdate(FormField(form, "vVersion"), downloadAddress).ToString());
-                    response.ContentType = "application/json";
+                    NetworkStream proxied = client.GetStream();
+                    Dictionary<string, string> headers;
+                    string[] tunnel = ReadHead(proxied, out headers);
+                    if (tunnel[0] != "CONNECT")
+                    {
+                        Answer(proxied, "405 Method Not Allowed", new byte[0]);
+                        return;
+                    }
+                    Write(proxied, "HTTP/1.1 200 Connection established\r\n\r\n");
+                    using (SslStream tls = new SslStream(proxied))
+                    {
+                        tls.AuthenticateAsServer(Certificate);
+                        OnRequest(tls);
+                    }
                 }
-                else if (request.HttpMethod == "GET" && request.Url.AbsolutePath == DownloadPath)
+                catch (Exception e)
                 {
-                    body = File.ReadAllBytes(installerFile);
+                    // A client that refused the certificate or left: the next one is served all the same.
+                    Console.Error.WriteLine(e.Message);
                 }
-                else
-                {
-                    response.StatusCode = 404;
-                    body = new byte[0];
-                }
-                response.OutputStream.Write(body, 0, body.Length);
             }
+        }
+
+        private void OnRequest(Stream stream)
+        {
+            Dictionary<string, string> headers;
+            string[] request = ReadHead(stream, out headers);
+            string length;
+            byte[] content = new byte[headers.TryGetValue("Content-Length", out length) ? int.Parse(length) : 0];
+            if (headers.ContainsKey("Expect"))
+            {
+                Write(stream, "HTTP/1.1 100 Continue\r\n\r\n");
+            }
+            for (int read = 0; read < content.Length; )
+            {
+                read += stream.Read(content, read, content.Length - read);
+            }
+
+            string[] target = request[1].Split(new[] { '?' }, 2);
+            if (request[0] == "POST" && target[0] == "/server/api.php" && target.Length == 2 && FormField(target[1], "rquest") == "checkupdate")
+            {
+                PostedForm = Encoding.UTF8.GetString(content);
+                string downloadAddress = "https://" + headers["Host"] + DownloadPath;
+                Answer(stream, "200 OK", Encoding.UTF8.GetBytes(CheckUpdate(FormField(PostedForm, "vVersion"), downloadAddress).ToString()));
+            }
+            else if (request[0] == "GET" && request[1] == DownloadPath)
+            {
+                Answer(stream, "200 OK", File.ReadAllBytes(installerFile));
+            }
+            else
+            {
+                Answer(stream, "404 Not Found", new byte[0]);
+            }
+        }
+
+        /// <summary>
+        /// Reads a request line and its headers, up to the empty line, and returns the line's parts.
+        /// </summary>
+        private static string[] ReadHead(Stream stream, out Dictionary<string, string> headers)
+        {
+            StringBuilder head = new StringBuilder();
+            while (!head.ToString().EndsWith("\r\n\r\n"))
+            {
+                int b = stream.ReadByte();
+                if (b < 0)
+                {
+                    throw new EndOfStreamException();
+                }
+                head.Append((char)b);
+            }
+            string[] lines = head.ToString().Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 1; i < lines.Length; i++)
+            {
+                string[] header = lines[i].Split(new[] { ':' }, 2);
+                headers[header[0].Trim()] = header[1].Trim();
+            }
+            return lines[0].Split(' ');
+        }
+
+        private static void Answer(Stream stream, string status, byte[] body)
+        {
+            Write(stream, "HTTP/1.1 " + status + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+            stream.Write(body, 0, body.Length);
+            stream.Flush();
+        }
+
+        private static void Write(Stream stream, string text)
+        {
+            byte[] bytes = Encoding.ASCII.GetBytes(text);
+            stream.Write(bytes, 0, bytes.Length);
+            stream.Flush();
         }
 
         /// <summary>
@@ -98,7 +193,7 @@ namespace UpdateServer
             return answer;
         }
 
-        private static string FormField(string form, string name)
+        public static string FormField(string form, string name)
         {
             foreach (string pair in form.Split('&'))
             {

@@ -24,6 +24,22 @@ namespace VelnoTec.Tests
         }
 
         [Fact]
+        public void WriteInTextFile_says_so_when_the_file_cannot_be_written()
+        {
+            string file = Path.Combine(Ui.NewMachine(), "BlackListed.txt");
+            SqliteDataBaseClass db = Ui.ProgramDataBase();
+            BlackListedDevice blackListed = new BlackListedDevice(db.ExecuteQuerySQL("SELECT * FROM blacklist", db.CreateCMD()));
+
+            using (new FileStream(file, FileMode.Create, FileAccess.Write, FileShare.None))
+            {
+                var messages = Ui.Run(() => blackListed.WriteInTextFile("Stick", "M1", "0652", "5E0E", "A1", file));
+
+                Assert.Single(messages);
+                Assert.StartsWith("The list could not be saved in " + file + ": ", messages[0]);
+            }
+        }
+
+        [Fact]
         public void The_copy_button_puts_the_rows_on_the_clipboard()
         {
             Ui.NewMachine();

@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using VelnoTec;
 using Xunit;
@@ -26,6 +28,16 @@ namespace VelnoTec.Tests
         private DataGridView Grid
         {
             get { return Ui.Field<DataGridView>(export, "dataGridView_toshw_exportlist"); }
+        }
+
+        /// <summary>
+        /// A plain left click on a row, as far as the grid's current cell and its CellMouseUp go.
+        /// </summary>
+        private void ClickRow(int row)
+        {
+            Grid.CurrentCell = Grid.Rows[row].Cells[1];
+            typeof(DataGridView).GetMethod("OnCellMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid,
+                new object[] { new DataGridViewCellMouseEventArgs(1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
         }
 
         [Fact]
@@ -69,6 +81,19 @@ namespace VelnoTec.Tests
             Assert.Equal(3, Grid.RowCount);
             Assert.Equal("Imported", Grid.Rows[2].Cells[1].Value.ToString());
             Assert.Equal(3, Ui.Field<DataGridView>(main, "dataGridView_whiteList").RowCount);
+        }
+
+        [Fact]
+        public void After_an_import_a_click_selects_only_the_clicked_row()
+        {
+            ClickRow(0);
+            ClickRow(1);
+            new SqliteDataBaseClass("Empty.db", folder);
+            Ui.Click(export, "btn_import", file: Path.Combine(folder, "Empty.db"));
+
+            ClickRow(0);
+
+            Assert.Equal(new[] { 0 }, Grid.SelectedRows.Cast<DataGridViewRow>().Select(row => row.Index));
         }
     }
 }

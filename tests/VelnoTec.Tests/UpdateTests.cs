@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using VelnoTec;
@@ -28,6 +29,9 @@ namespace VelnoTec.Tests
             server = new UpdateServer.UpdateServer(port, newestVersion, installer);
             server.Start();
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+            // The machine trusts the stand-in's certificate for updates.example, and no other.
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                errors == SslPolicyErrors.None || certificate.GetCertHashString() == server.Certificate.GetCertHashString();
             Form1 main = new Form1();
             main.Show();
             return main;
@@ -36,6 +40,7 @@ namespace VelnoTec.Tests
         public void Dispose()
         {
             server.Stop();
+            ServicePointManager.ServerCertificateValidationCallback = null;
         }
 
         [Fact]
@@ -59,6 +64,20 @@ namespace VelnoTec.Tests
             Form1 main = OpenMainWindowWithServer("1.0");
 
             Assert.Equal(new[] { "ErrorCode: 0Message  The program is up to date" }, Ui.Click(main, "btn_checkUpdates"));
+        }
+
+        [Fact]
+        public void The_check_posts_the_installation_key_and_password_as_they_are_stored()
+        {
+            SqliteDataBaseClass db = Ui.ProgramDataBase();
+            db.ExecuteQuerySQL("UPDATE PassRegistration SET UniqueInstallationKey = '>>>?', UniqueInstallationPassword = 'p&ss+w=rd'", db.CreateCMD()).Close();
+            Form1 main = OpenMainWindowWithServer("1.0");
+
+            Ui.Click(main, "btn_checkUpdates");
+
+            // The key is sent in base64, here "Pj4+Pw==".
+            Assert.Equal("Pj4+Pw==", UpdateServer.UpdateServer.FormField(server.PostedForm, "clientToken"));
+            Assert.Equal("p&ss+w=rd", UpdateServer.UpdateServer.FormField(server.PostedForm, "kKey"));
         }
     }
 }
