@@ -39,10 +39,10 @@ namespace UpdateServer
             this.installerFile = installerFile;
             listener = new TcpListener(IPAddress.Loopback, port);
             using (Stream pfx = typeof(UpdateServer).Assembly.GetManifestResourceStream("updates.example.pfx"))
+            using (MemoryStream bytes = new MemoryStream())
             {
-                byte[] bytes = new byte[pfx.Length];
-                pfx.Read(bytes, 0, bytes.Length);
-                Certificate = new X509Certificate2(bytes, "", X509KeyStorageFlags.Exportable);
+                pfx.CopyTo(bytes);
+                Certificate = new X509Certificate2(bytes.ToArray(), "");
             }
         }
 
@@ -107,9 +107,13 @@ namespace UpdateServer
             {
                 Write(stream, "HTTP/1.1 100 Continue\r\n\r\n");
             }
-            for (int read = 0; read < content.Length; )
+            for (int read = 0, got; read < content.Length; read += got)
             {
-                read += stream.Read(content, read, content.Length - read);
+                got = stream.Read(content, read, content.Length - read);
+                if (got == 0)
+                {
+                    throw new EndOfStreamException();
+                }
             }
 
             string[] target = request[1].Split(new[] { '?' }, 2);
