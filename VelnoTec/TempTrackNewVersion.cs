@@ -137,8 +137,7 @@ namespace VelnoTec
                         string message = "ErrorCode: " + eError.ToString() +
                             "Message  " + (string)jserverActivationResponse["eErrorDesc"];
 
-                        DownloadingStatus downloadingStatus = new DownloadingStatus(false, message);
-                        return downloadingStatus;
+                        return new DownloadingStatus(false, message);
                     }
                     else
                     {
@@ -152,8 +151,7 @@ namespace VelnoTec
                         Filepath = SoftwareLocker.TrialMaker.QT_Rev_char_Functioning(filename);
                         Filepath = SoftwareLocker.EncryptRegistry.base64Decode(Filepath);
                         
-                        DownloadingStatus downloadingStatus = new DownloadingStatus(true, "Most Recent Version");
-                        return downloadingStatus;
+                        return new DownloadingStatus(true, "Most Recent Version");
                     }
                 }
                 
@@ -162,12 +160,10 @@ namespace VelnoTec
             catch (Exception e)
             {
                 Filepath = "";
-                DownloadingStatus downloadingStatus = new DownloadingStatus(false, e.Message);
-                return downloadingStatus;
+                return new DownloadingStatus(false, e.Message);
             }
             Filepath = "";
-            DownloadingStatus failure = new DownloadingStatus(false, "Meesage");
-            return failure;
+            return new DownloadingStatus(false, "Meesage");
         }
 
 
@@ -177,11 +173,9 @@ namespace VelnoTec
         {
             try
             {
-                bool toInstall = thisForm.isToInstall();
-                if (toInstall)
+                if (thisForm.isToInstall())
                 {
-                        System.Diagnostics.Process Installer;
-                        Installer = System.Diagnostics.Process.Start(@filePath, "/VERYSILENT");
+                        System.Diagnostics.Process.Start(@filePath, "/VERYSILENT");
                         System.Environment.Exit(0);
                 }
             }
@@ -267,16 +261,13 @@ namespace VelnoTec
 
                 }
                 localFilename = @sFilename;
-                DownloadingStatus downloadingStatus = new DownloadingStatus(true, "Download complete");
-                
-                return downloadingStatus;
+                return new DownloadingStatus(true, "Download complete");
                  
             }
             catch (Exception e)
             {
                 localFilename = "";
-                DownloadingStatus downloadingStatus = new DownloadingStatus(false, e.Message);
-                return downloadingStatus;
+                return new DownloadingStatus(false, e.Message);
             }
         }
 
@@ -331,8 +322,7 @@ namespace VelnoTec
             try
             {
 
-                string version = Assembly.GetExecutingAssembly().GetName().Version.ToString(2);
-                return version;
+                return Assembly.GetExecutingAssembly().GetName().Version.ToString(2);
             }
             catch (Exception e)
             {
