@@ -255,7 +255,7 @@ namespace VelnoTec
 
         #region Private Members
 
-        private SqliteDataBaseClass sb1 = null;
+        private SqliteDataBaseClass db = null;
         private string username = string.Empty;
         private string password = string.Empty;
         private Form1 form1 = null;
@@ -274,15 +274,15 @@ namespace VelnoTec
             {
                 this.StartPosition = FormStartPosition.CenterScreen;
             }
-            sb1 = sqDBcls;
+            db = sqDBcls;
         }
 
         private void btn_Loginform_OK_Click(object sender, EventArgs e)
         {
             // The user name must be 4 to 50 letters, digits, '_', '.' or '-'. "admin_01" passes;
             // "bob" and "a b c" fail. An empty name fails here too.
-            System.Text.RegularExpressions.Regex test = new Regex(@"^[a-zA-Z0-9_.-]{4,50}$");
-            bool isValid = test.IsMatch(this.textBox_Login_Username.Text);
+            Regex userNamePattern = new Regex(@"^[a-zA-Z0-9_.-]{4,50}$");
+            bool isValid = userNamePattern.IsMatch(this.textBox_Login_Username.Text);
 
             if (!isValid)
             {
@@ -340,7 +340,7 @@ namespace VelnoTec
                 // between moving on to Form1 and closing.
                 username = textBox_Login_Username.Text;
                 password = textBox_Login_Password.Text;
-                enterToDataBase(username, password, sb1);
+                enterToDataBase(username, password, db);
 
                 if (count == 0)
                 {
