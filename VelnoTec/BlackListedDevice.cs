@@ -36,7 +36,7 @@ namespace VelnoTec
             _datareader = datareader;
             lbl_blackListMasg.Text = "The devices listed above were Blacklisted within the application. If you Continue the uninstallation, those devices will continue to be disabled on this computer.";
             lbl_steps.Text = "1. Cancel this uninstallation, then insert the blacklisted device(s) into USB port and utilize this software to Add to Whitelist.\r\nor\r\n2. Insert blacklisted device(s) into USB port and use computer Device Manager to Enable.";
-            FillTheExportListGrid();
+            FillTheBlackListGrid();
             // Runs after the grid is filled so that no row looks preselected when the dialog
             // opens.
             dataGridView_toshwBLacklisted.ClearSelection();
@@ -47,7 +47,7 @@ namespace VelnoTec
         /// PID, unique ID from, unique ID to. The grid starts empty and users cannot add rows, so i
         /// always equals the index of the row just added.
         /// </summary>
-        public void FillTheExportListGrid()
+        public void FillTheBlackListGrid()
         {
             if (_datareader.HasRows)
             {
@@ -98,33 +98,31 @@ namespace VelnoTec
         /// </summary>
         public void WriteInTextFile(string Description, string modelnumber, string VID, string PID,string UniquId, string AppDataPath)
         {
-            string doestext = "Description"+"\t"+"modelnumber"+"\t"+"VID"+"\t"+"PID"+"\t"+"UniquId";
-            string afterinserttext = String.Format("{0}\t{1}\t{2}\t{3}\t{4}",Description,modelnumber,VID,PID,UniquId);
+            string headerText = "Description"+"\t"+"modelnumber"+"\t"+"VID"+"\t"+"PID"+"\t"+"UniquId";
+            string rowText = String.Format("{0}\t{1}\t{2}\t{3}\t{4}",Description,modelnumber,VID,PID,UniquId);
 
 
 
-            List<String> doestTextvalue = new List<string>();
-           
             try
             {
                 if (!File.Exists(AppDataPath))
                 {
                     FileStream fs = new FileStream(AppDataPath, FileMode.OpenOrCreate, FileAccess.Write);
-                    StreamWriter m_streamWriter = new StreamWriter(fs);
-                    m_streamWriter.BaseStream.Seek(0, SeekOrigin.End);
-                    m_streamWriter.WriteLine(doestext + "\n" + "\n" + "\n");
-                    m_streamWriter.Flush();
-                    m_streamWriter.Close();
+                    StreamWriter headerWriter = new StreamWriter(fs);
+                    headerWriter.BaseStream.Seek(0, SeekOrigin.End);
+                    headerWriter.WriteLine(headerText + "\n" + "\n" + "\n");
+                    headerWriter.Flush();
+                    headerWriter.Close();
                     fs.Close();
                     
                 }
 
                 FileStream fss = new FileStream(AppDataPath, FileMode.OpenOrCreate, FileAccess.Write);
-                StreamWriter m_streamWriters = new StreamWriter(fss);
-                m_streamWriters.BaseStream.Seek(0, SeekOrigin.End);
-                m_streamWriters.WriteLine(afterinserttext + "\n" + "\n" + "\n");
-                m_streamWriters.Flush();
-                m_streamWriters.Close();
+                StreamWriter rowWriter = new StreamWriter(fss);
+                rowWriter.BaseStream.Seek(0, SeekOrigin.End);
+                rowWriter.WriteLine(rowText + "\n" + "\n" + "\n");
+                rowWriter.Flush();
+                rowWriter.Close();
                 fss.Close();
 
 
@@ -160,7 +158,6 @@ namespace VelnoTec
                         string Uid = dataGridView_toshwBLacklisted.Rows[i].Cells[5].Value.ToString();
 
 
-                        string ListDevicesDetails = String.Format("{0}\t{1}\t{2}\t{3}\t{4}", sDescription, modelnumber, VId, PId, Uid);
                         WriteInTextFile(sDescription, modelnumber, VId, PId, Uid, dir);
                     }
                 }
