@@ -20,13 +20,13 @@ namespace VelnoTec
         /// Read to its end once by the constructor fill, so it cannot supply rows a second time.
         /// </summary>
         private SQLiteDataReader _datareader;
-        private SqliteDataBaseClass sb = null;
-        private SqliteDataBaseClass sb1 = null;
+        private SqliteDataBaseClass exportDb = null;
+        private SqliteDataBaseClass importDb = null;
         /// <summary>
         /// The local allow list passed in by the caller. Export looks up digit counts in it, and
         /// import writes rows into it.
         /// </summary>
-        private SqliteDataBaseClass NewSqlite = null;
+        private SqliteDataBaseClass localDb = null;
         public Form1 form_object = null;
         /// <summary>
         /// Holds grid indices that a plain left click has toggled on, as boxed ints. It is kept in
@@ -43,17 +43,17 @@ namespace VelnoTec
             // This is the same style object the designer assigned to the grid, so these edits
             // change the live header style. The custom colours show only because
             // EnableHeadersVisualStyles is false.
-            DataGridViewCellStyle dataGridViewCellStyle3 = this.dataGridView_toshw_exportlist.ColumnHeadersDefaultCellStyle;
+            DataGridViewCellStyle headerCellStyle = this.dataGridView_toshw_exportlist.ColumnHeadersDefaultCellStyle;
 
-            dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(55, 55, 55);
-            dataGridViewCellStyle3.ForeColor = System.Drawing.Color.White;
-            dataGridViewCellStyle3.Font = new System.Drawing.Font(this.dataGridView_toshw_exportlist.Font, System.Drawing.FontStyle.Bold);
+            headerCellStyle.BackColor = System.Drawing.Color.FromArgb(55, 55, 55);
+            headerCellStyle.ForeColor = System.Drawing.Color.White;
+            headerCellStyle.Font = new System.Drawing.Font(this.dataGridView_toshw_exportlist.Font, System.Drawing.FontStyle.Bold);
             _datareader = datareader;
-            NewSqlite = sqlite;
+            localDb = sqlite;
 
             // The per-column header fonts set here take precedence over the bold font set above
             // for these columns.
-            changeTHefontColorofgridview();
+            changeTheHeaderFontOfGridView();
             // The grid must be filled before the check below, because the Export menu item's state
             // depends on the row count.
             FillTheExportListGrid();
@@ -88,12 +88,11 @@ namespace VelnoTec
                     MessageBox.Show("Please select the record to export");
                     return;
                 }
-                string pathtosave1 = pathtosave();
+                string filePath = pathtosave();
                 // An empty string means the save dialog was cancelled, so nothing is written.
-                if (pathtosave1 != "")
+                if (filePath != "")
                 {
-                    sb = new SqliteDataBaseClass(Path.GetFileName(pathtosave1), Path.GetDirectoryName(pathtosave1));
-                    int rowcount = this.dataGridView_toshw_exportlist.SelectedRows.Count;
+                    exportDb = new SqliteDataBaseClass(Path.GetFileName(filePath), Path.GetDirectoryName(filePath));
                     DataGridViewSelectedRowCollection rowSelected = this.dataGridView_toshw_exportlist.SelectedRows;
                     int count = 0;
                     int numberofDigitsToCompare = 0;
@@ -114,25 +113,24 @@ namespace VelnoTec
                         // The grid does not show the digit count, so it is looked up in the local
                         // allow list by VID, PID and unique ID range. The export file then carries
                         // the same value.
-                        SQLiteDataReader readNewSqlite = NewSqlite.processAllRowsbeforeUpdate(VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected);
+                        SQLiteDataReader localReader = localDb.processAllRowsbeforeUpdate(VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected);
 
-                        if (readNewSqlite.HasRows)
+                        if (localReader.HasRows)
                         {
-                            while (readNewSqlite.Read())
+                            while (localReader.Read())
                             {
                                 // If several rows match, the last one read supplies the count. A
                                 // value that cannot be parsed becomes 0, because TryParse sets its
                                 // output to 0 on failure.
-                                int.TryParse(readNewSqlite["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
+                                int.TryParse(localReader["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
                             }
                         }
-                        readNewSqlite.Close();
+                        localReader.Close();
                         // The argument order is name, part number, VID, PID, ID from, ID to, digit
                         // count, then the grid index of the row.
-                        sb.InsertNewDeviceINWHiteList(DevicenameSelected, PartnumberSelected, VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected, numberofDigitsToCompare, index);
+                        exportDb.InsertNewDeviceINWHiteList(DevicenameSelected, PartnumberSelected, VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected, numberofDigitsToCompare, index);
                         count = count + 1;
                     }
-                    int rowCount = sb.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
                 }
             }
             if (e.ClickedItem == contextMenuStrip.Items[1])
@@ -166,7 +164,7 @@ namespace VelnoTec
         {
             if (_datareader.HasRows)
             {
-                // count equals the new row's index only because the grid holds no rows when this
+                // count equals the new textWidth's index only because the grid holds no rows when this
                 // runs from the constructor.
                 int count = 0;
                 while (_datareader.Read())
@@ -175,54 +173,54 @@ namespace VelnoTec
                     int NumberOfUnselected = 0;
                     if (NumberOfUnselected - NumberOfSelected > 0)
                     {
-                        int row = 0;
+                        int textWidth = 0;
                         int width = 0;
                         this.dataGridView_toshw_exportlist.Rows.Add();
                         width = this.dataGridView_toshw_exportlist.Columns[1].Width;
-                        row = calulatePixels(_datareader["DeviceName"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["DeviceName"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[1].Width = row + 20;
-                            this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = row + 20;
+                            this.dataGridView_toshw_exportlist.Columns[1].Width = textWidth + 20;
+                            this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = textWidth + 20;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[2].Width;
-                        row = calulatePixels(_datareader["PartNumber"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["PartNumber"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[2].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[2].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[3].Width;
-                        row = calulatePixels(_datareader["VID"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["VID"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[3].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[3].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[4].Width;
-                        row = calulatePixels(_datareader["PID"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["PID"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[4].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[4].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[5].Width;
-                        row = calulatePixels(_datareader["UNIQUEIDFROM"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["UNIQUEIDFROM"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[5].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[5].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[6].Width;
-                        row = calulatePixels(_datareader["UNIQUEIDTO"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["UNIQUEIDTO"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[6].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[6].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = textWidth + 10;
                         }
 
                         // Column 0 shows the unselected check image. Every handler keeps this
-                        // image in step with the row's Selected state.
+                        // image in step with the textWidth's Selected state.
                         this.dataGridView_toshw_exportlist.Rows[count].Cells[0].Value = VelnoTec.Properties.Resources.without_sel;
                         this.dataGridView_toshw_exportlist.Rows[count].Cells[1].Value = _datareader["DeviceName"];
                         this.dataGridView_toshw_exportlist.Rows[count].Cells[2].Value = _datareader["PartNumber"];
@@ -236,7 +234,7 @@ namespace VelnoTec
                     }
                     else
                     {
-                        int row = 0;
+                        int textWidth = 0;
                         int width = 0;
                         // Each column is widened only when the text is wider than the column,
                         // never narrowed. The description column gets 20 px of padding and the
@@ -244,46 +242,46 @@ namespace VelnoTec
                         // the width to 200. MinimumWidth is raised to match.
                         this.dataGridView_toshw_exportlist.Rows.Add();
                         width = this.dataGridView_toshw_exportlist.Columns[1].Width;
-                        row = calulatePixels(_datareader["DeviceName"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["DeviceName"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[1].Width = row + 20;
-                            this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = row + 20;
+                            this.dataGridView_toshw_exportlist.Columns[1].Width = textWidth + 20;
+                            this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = textWidth + 20;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[2].Width;
-                        row = calulatePixels(_datareader["PartNumber"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["PartNumber"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[2].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[2].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[3].Width;
-                        row = calulatePixels(_datareader["VID"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["VID"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[3].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[3].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[4].Width;
-                        row = calulatePixels(_datareader["PID"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["PID"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[4].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[4].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[5].Width;
-                        row = calulatePixels(_datareader["UNIQUEIDFROM"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["UNIQUEIDFROM"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[5].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[5].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = textWidth + 10;
                         }
                         width = this.dataGridView_toshw_exportlist.Columns[6].Width;
-                        row = calulatePixels(_datareader["UNIQUEIDTO"].ToString());
-                        if (width < row)
+                        textWidth = calculatePixels(_datareader["UNIQUEIDTO"].ToString());
+                        if (width < textWidth)
                         {
-                            this.dataGridView_toshw_exportlist.Columns[6].Width = row + 10;
-                            this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = row + 10;
+                            this.dataGridView_toshw_exportlist.Columns[6].Width = textWidth + 10;
+                            this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = textWidth + 10;
                         }
 
                         this.dataGridView_toshw_exportlist.Rows[count].Cells[0].Value = VelnoTec.Properties.Resources.without_sel;
@@ -370,15 +368,15 @@ namespace VelnoTec
             // fileName stays null unless the user confirmed a file.
             if (fileName != null)
             {
-                sb1 = new SqliteDataBaseClass(Path.GetFileName(fileName), Path.GetDirectoryName(fileName));
-                SQLiteCommand cMD = sb1.CreateCMD();
+                importDb = new SqliteDataBaseClass(Path.GetFileName(fileName), Path.GetDirectoryName(fileName));
+                SQLiteCommand cmd = importDb.CreateCMD();
                 // Every column read in the import loop must exist in this table. Reading a missing
                 // column by name throws.
                 string sql = "SELECT * FROM whitelist;";
-                SQLiteDataReader datareader = sb1.ExecuteQuerySQL(sql, cMD);
+                SQLiteDataReader datareader = importDb.ExecuteQuerySQL(sql, cmd);
                 FillTheExportListGrid(datareader);
                 datareader.Close();
-                cMD.Connection.Close();
+                cmd.Connection.Close();
                 // Clears the selection and the toggle list so no rebuilt row starts out marked for
                 // export.
                 this.dataGridView_toshw_exportlist.ClearSelection();
@@ -388,7 +386,6 @@ namespace VelnoTec
         public void FillTheExportListGrid(SQLiteDataReader datareader)
         {
             int counter = 0;
-            List<string> piecesWHiteList = new List<string>();
             int NumberOfSelected = 0;
             int NumberOfUnselected = 0;
             // The grid is emptied once, before the imported rows are read. The loop below then
@@ -399,143 +396,141 @@ namespace VelnoTec
             {
                 while (datareader.Read())
                 {
-                    piecesWHiteList.Clear();
                     NumberOfSelected = 0;
                     int numberofDigitsToCompare = 0;
                     // A missing or non-numeric digit count is written as 0.
-                    bool result = int.TryParse(datareader["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
-                    int row12 = this.dataGridView_toshw_exportlist.Rows.Count;
+                    int.TryParse(datareader["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
                     // Each row from the chosen file is written into the local allow list. Its
                     // 0-based position in the file is passed as the last argument.
-                    NewSqlite.InsertNewDeviceINWHiteList(datareader["DeviceName"].ToString(), datareader["PartNumber"].ToString(), datareader["VID"].ToString(), datareader["PID"].ToString(), datareader["UNIQUEIDFROM"].ToString(), datareader["UNIQUEIDTO"].ToString(), numberofDigitsToCompare, counter);
+                    localDb.InsertNewDeviceINWHiteList(datareader["DeviceName"].ToString(), datareader["PartNumber"].ToString(), datareader["VID"].ToString(), datareader["PID"].ToString(), datareader["UNIQUEIDFROM"].ToString(), datareader["UNIQUEIDTO"].ToString(), numberofDigitsToCompare, counter);
                     counter = counter + 1;
                 }
             }
             // The grid is rebuilt from the local allow list after all inserts, so rows added by
             // the import appear together with the entries that were already there.
-            SQLiteDataReader datareader123 = NewSqlite.fillwhiteList();
-            while (datareader123.Read())
+            SQLiteDataReader whitelistReader = localDb.fillwhiteList();
+            while (whitelistReader.Read())
             {
                 NumberOfSelected = 0;
                 NumberOfUnselected = 0;
                 if (NumberOfUnselected - NumberOfSelected > 0)
                 {
-                    int row1 = 0;
-                    int width1 = 0;
+                    int textWidth = 0;
+                    int width = 0;
                     int rowNumber = this.dataGridView_toshw_exportlist.Rows.Add();
-                    width1 = this.dataGridView_toshw_exportlist.Columns[1].Width;
-                    row1 = calulatePixels(_datareader["DeviceName"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[1].Width;
+                    textWidth = calculatePixels(_datareader["DeviceName"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[1].Width = row1 + 20;
-                        this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = row1 + 20;
+                        this.dataGridView_toshw_exportlist.Columns[1].Width = textWidth + 20;
+                        this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = textWidth + 20;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[2].Width;
-                    row1 = calulatePixels(_datareader["PartNumber"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[2].Width;
+                    textWidth = calculatePixels(_datareader["PartNumber"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[2].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[2].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[3].Width;
-                    row1 = calulatePixels(_datareader["VID"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[3].Width;
+                    textWidth = calculatePixels(_datareader["VID"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[3].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[3].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[4].Width;
-                    row1 = calulatePixels(_datareader["PID"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[4].Width;
+                    textWidth = calculatePixels(_datareader["PID"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[4].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[4].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[5].Width;
-                    row1 = calulatePixels(_datareader["UNIQUEIDFROM"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[5].Width;
+                    textWidth = calculatePixels(_datareader["UNIQUEIDFROM"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[5].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[5].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[6].Width;
-                    row1 = calulatePixels(_datareader["UNIQUEIDTO"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[6].Width;
+                    textWidth = calculatePixels(_datareader["UNIQUEIDTO"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[6].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[6].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = textWidth + 10;
                     }
 
                     this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[0].Value = VelnoTec.Properties.Resources.without_sel;
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[1].Value = datareader123["DeviceName"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[2].Value = datareader123["PartNumber"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[3].Value = datareader123["VID"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[4].Value = datareader123["PID"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[5].Value = datareader123["UNIQUEIDFROM"].ToString() + datareader123["MINVALUE"].ToString(); ;
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[6].Value = datareader123["UNIQUEIDTO"].ToString() + datareader123["MAXVALUE"].ToString();
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[1].Value = whitelistReader["DeviceName"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[2].Value = whitelistReader["PartNumber"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[3].Value = whitelistReader["VID"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[4].Value = whitelistReader["PID"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[5].Value = whitelistReader["UNIQUEIDFROM"].ToString() + whitelistReader["MINVALUE"].ToString();
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[6].Value = whitelistReader["UNIQUEIDTO"].ToString() + whitelistReader["MAXVALUE"].ToString();
                 }
                 else
                 {
-                    int row1 = 0;
-                    int width1 = 0;
+                    int textWidth = 0;
+                    int width = 0;
                     // Rows.Add returns the new row's index, so the cells below land on that row
                     // even when the grid already has rows.
                     int rowNumber = this.dataGridView_toshw_exportlist.Rows.Add();
-                    width1 = this.dataGridView_toshw_exportlist.Columns[1].Width;
-                    row1 = calulatePixels(datareader123["DeviceName"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[1].Width;
+                    textWidth = calculatePixels(whitelistReader["DeviceName"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[1].Width = row1 + 20;
-                        this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = row1 + 20;
+                        this.dataGridView_toshw_exportlist.Columns[1].Width = textWidth + 20;
+                        this.dataGridView_toshw_exportlist.Columns[1].MinimumWidth = textWidth + 20;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[2].Width;
-                    row1 = calulatePixels(datareader123["PartNumber"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[2].Width;
+                    textWidth = calculatePixels(whitelistReader["PartNumber"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[2].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[2].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[2].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[3].Width;
-                    row1 = calulatePixels(datareader123["VID"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[3].Width;
+                    textWidth = calculatePixels(whitelistReader["VID"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[3].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[3].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[3].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[4].Width;
-                    row1 = calulatePixels(datareader123["PID"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[4].Width;
+                    textWidth = calculatePixels(whitelistReader["PID"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[4].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[4].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[4].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[5].Width;
-                    row1 = calulatePixels(datareader123["UNIQUEIDFROM"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[5].Width;
+                    textWidth = calculatePixels(whitelistReader["UNIQUEIDFROM"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[5].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[5].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[5].MinimumWidth = textWidth + 10;
                     }
-                    width1 = this.dataGridView_toshw_exportlist.Columns[6].Width;
-                    row1 = calulatePixels(datareader123["UNIQUEIDTO"].ToString());
-                    if (width1 < row1)
+                    width = this.dataGridView_toshw_exportlist.Columns[6].Width;
+                    textWidth = calculatePixels(whitelistReader["UNIQUEIDTO"].ToString());
+                    if (width < textWidth)
                     {
-                        this.dataGridView_toshw_exportlist.Columns[6].Width = row1 + 10;
-                        this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = row1 + 10;
+                        this.dataGridView_toshw_exportlist.Columns[6].Width = textWidth + 10;
+                        this.dataGridView_toshw_exportlist.Columns[6].MinimumWidth = textWidth + 10;
                     }
 
                     this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[0].Value = VelnoTec.Properties.Resources.without_sel;
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[1].Value = datareader123["DeviceName"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[2].Value = datareader123["PartNumber"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[3].Value = datareader123["VID"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[4].Value = datareader123["PID"];
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[5].Value = datareader123["UNIQUEIDFROM"].ToString();
-                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[6].Value = datareader123["UNIQUEIDTO"].ToString();
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[1].Value = whitelistReader["DeviceName"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[2].Value = whitelistReader["PartNumber"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[3].Value = whitelistReader["VID"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[4].Value = whitelistReader["PID"];
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[5].Value = whitelistReader["UNIQUEIDFROM"].ToString();
+                    this.dataGridView_toshw_exportlist.Rows[rowNumber].Cells[6].Value = whitelistReader["UNIQUEIDTO"].ToString();
                 }
             }
             // A second reader is fetched because the one above has already been read to its end.
             // The main form needs its own unread reader to refresh its list.
-            SQLiteDataReader datareaderWhitelist = NewSqlite.fillwhiteList();
+            SQLiteDataReader datareaderWhitelist = localDb.fillwhiteList();
             // The main form is optional. When it is null, only this grid reflects the import.
             if (form_object != null)
             {
@@ -605,10 +600,10 @@ namespace VelnoTec
                 this.btn_all_Select.BackgroundImage = VelnoTec.Properties.Resources.with_sel;
                 btn_all_Select.ForeColor = Color.FromArgb(55, 55, 55);
                 All_RECORD_SELECT = true;                
-                int total_rows1 = this.dataGridView_toshw_exportlist.RowCount;
-                if (total_rows1 > 0)
+                int total_rows = this.dataGridView_toshw_exportlist.RowCount;
+                if (total_rows > 0)
                 {
-                    for (int count = 0; count < total_rows1; count++)
+                    for (int count = 0; count < total_rows; count++)
                     {
                         this.dataGridView_toshw_exportlist.Rows[count].Cells[0].Value = VelnoTec.Properties.Resources.with_sel;
                         this.dataGridView_toshw_exportlist.Rows[count].Selected = true;
@@ -654,11 +649,7 @@ namespace VelnoTec
                     // selected after the grid's own click selects a single row.
                     for (int count = 0; count < selectedRow.Count; count++)
                     {
-                        int value=0;                            
-                        // The list holds ints, so this round trip through a string always yields
-                        // the stored index.
-                        string value1 = selectedRow[count].ToString();
-                        int.TryParse(value1, out value);
+                        int value = (int)selectedRow[count];
                         
                         if (this.dataGridView_toshw_exportlist.Rows[value].Selected == false)
                         {
@@ -729,11 +720,10 @@ namespace VelnoTec
                 // An empty selection is rejected with a message before the save dialog opens.
                 if (rowSelected.Count > 0)
                 {
-                    string pathtosave1 = pathtosave();
-                    if (pathtosave1 != "")
+                    string filePath = pathtosave();
+                    if (filePath != "")
                     {
-                        sb = new SqliteDataBaseClass(Path.GetFileName(pathtosave1), Path.GetDirectoryName(pathtosave1));
-                        int rowcount = this.dataGridView_toshw_exportlist.SelectedRows.Count;
+                        exportDb = new SqliteDataBaseClass(Path.GetFileName(filePath), Path.GetDirectoryName(filePath));
                         int count = 0;
                         int numberofDigitsToCompare = 0;
                         foreach (DataGridViewRow row in rowSelected)
@@ -748,20 +738,19 @@ namespace VelnoTec
 
                             string UniqueIDToSelected = this.dataGridView_toshw_exportlist.Rows[index].Cells[6].Value.ToString();
 
-                            SQLiteDataReader readNewSqlite = NewSqlite.processAllRowsbeforeUpdate(VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected);
+                            SQLiteDataReader localReader = localDb.processAllRowsbeforeUpdate(VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected);
 
-                            if (readNewSqlite.HasRows)
+                            if (localReader.HasRows)
                             {
-                                while (readNewSqlite.Read())
+                                while (localReader.Read())
                                 {
-                                    int.TryParse(readNewSqlite["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
+                                    int.TryParse(localReader["NUMBEROFDIGITSTOCOMPARE"].ToString(), out numberofDigitsToCompare);
                                 }
                             }
-                            readNewSqlite.Close();
-                            sb.InsertNewDeviceINWHiteList(DevicenameSelected, PartnumberSelected, VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected, numberofDigitsToCompare, index);
+                            localReader.Close();
+                            exportDb.InsertNewDeviceINWHiteList(DevicenameSelected, PartnumberSelected, VidSelected, PidSelected, UniqueIDFromSelected, UniqueIDToSelected, numberofDigitsToCompare, index);
                             count = count + 1;
                         }
-                        int rowCount = sb.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
                     }
                 }
                 else
@@ -796,7 +785,7 @@ namespace VelnoTec
             this.dataGridView_toshw_exportlist.ClearSelection();
         }
 
-        private void changeTHefontColorofgridview()
+        private void changeTheHeaderFontOfGridView()
         {
             this.dataGridView_toshw_exportlist.Columns[0].HeaderCell.Style.Font = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold);
             this.dataGridView_toshw_exportlist.Columns[1].HeaderCell.Style.Font = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold);
@@ -856,17 +845,12 @@ namespace VelnoTec
         /// Measures text with 9 pt Microsoft Sans Serif, the same font the grid uses for cells, so
         /// the widths match what is drawn.
         /// </summary>
-        private int calulatePixels(string columnsString)
+        private int calculatePixels(string columnsString)
         {
-            int width = 0;
             System.Drawing.Font printFontItem = new System.Drawing.Font("Microsoft Sans Serif", 9);
-            System.Drawing.SizeF labelWidth;
-            labelWidth = System.Windows.Forms.TextRenderer.MeasureText(columnsString, printFontItem);
+            System.Drawing.Size labelWidth = System.Windows.Forms.TextRenderer.MeasureText(columnsString, printFontItem);
             printFontItem.Dispose();
-            // The measured width is already a whole number of pixels, so this parse always
-            // succeeds.
-            bool result = int.TryParse(labelWidth.Width.ToString(), out width);
-            return width;
+            return labelWidth.Width;
 
         }
     }
