@@ -445,7 +445,7 @@ namespace VelnoTec
             this.und_id_ibl.TabIndex = 3;
             this.und_id_ibl.Text = "UniqueID";
             this.und_id_ibl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.und_id_ibl.Click += new System.EventHandler(this.label4_Click);
+            this.und_id_ibl.Click += new System.EventHandler(this.und_id_ibl_Click);
             // 
             // cmb_UniqueIDFrom
             // 
@@ -761,9 +761,9 @@ namespace VelnoTec
             this.btn_close.TabIndex = 30;
             this.btn_close.UseVisualStyleBackColor = true;
             this.btn_close.Visible = false;
-            this.btn_close.Click += new System.EventHandler(this.button1_Click_1);
-            this.btn_close.MouseEnter += new System.EventHandler(this.button1_MouseEnter);
-            this.btn_close.MouseLeave += new System.EventHandler(this.button1_MouseLeave);
+            this.btn_close.Click += new System.EventHandler(this.btn_close_Click);
+            this.btn_close.MouseEnter += new System.EventHandler(this.btn_close_MouseEnter);
+            this.btn_close.MouseLeave += new System.EventHandler(this.btn_close_MouseLeave);
             // 
             // btn_add_toList
             // 

@@ -10,7 +10,7 @@ namespace VelnoTec
 {
     public partial class EnterNewDevice : Form
     {
-        #region "Variabales"
+        #region "Variables"
         SqliteDataBaseClass sqldbcls = null;
         string USB_Name = "";
         string product_no = "";
@@ -25,10 +25,10 @@ namespace VelnoTec
 
         int Compare_Range = 0;
         /// <summary>
-        /// Holds the digit count passed to the edit constructor, not a grid row. It is compared
-        /// with the selected count to detect an unchanged record.
+        /// The digit count passed to the edit constructor. It is compared with the selected count
+        /// to detect an unchanged record.
         /// </summary>
-        int rowIndex = 0;
+        int stored_digits = 0;
         /// <summary>
         /// this is to identify if the form has actually gone through a New Insert event (0) OR an Update Exisitng Record event (1)
         /// </summary>
@@ -39,7 +39,7 @@ namespace VelnoTec
         /// by each constructor.
         /// </summary>
         public static bool yes_No_checked = false;
-        EnterNewDevice _mdfyExc_dvc = null;
+        EnterNewDevice modifyDialog = null;
         int aMin = 0;
         int amax = 0;
         public Form1 form_object = null;
@@ -84,8 +84,8 @@ namespace VelnoTec
         {
             Update_new_flag = 1;
             // This is the dialog that modifies the record, which the save button closes.
-            _mdfyExc_dvc = this;
-            rowIndex = comp_digits;
+            modifyDialog = this;
+            stored_digits = comp_digits;
             USB_Name = Dev_name;
             product_no = productNo;
             vid = vId;
@@ -239,7 +239,7 @@ namespace VelnoTec
        private void save_btnValidation()
         {
         }
-       private void label4_Click(object sender, EventArgs e)
+       private void und_id_ibl_Click(object sender, EventArgs e)
        {
        }
 
@@ -247,7 +247,7 @@ namespace VelnoTec
        {
        }
 
-       private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+       private void cmb_min_SelectedIndexChanged(object sender, EventArgs e)
        {
            int Int_Min = cmb_min.SelectedIndex;
            string _Min = cmb_min.Items[Int_Min].ToString();
@@ -336,7 +336,7 @@ namespace VelnoTec
                        }
 
 
-                       _mdfyExc_dvc.Dispose();
+                       modifyDialog.Dispose();
                        Dispose();
                    }
                }
@@ -469,7 +469,7 @@ namespace VelnoTec
            }
 
            bool retValue = false;
-           int slidx = 0, tidx = 0, pidx = 0;
+           int startTail = 0, endTail = 0, digits = 0;
            USB_Name = txt_name.Text;
            product_no = txt_Model_No.Text;
            vid = txt_vid.Text;
@@ -478,44 +478,44 @@ namespace VelnoTec
 
            if (yes_No_checked)
            {
-               // The list holds "1" to "20". If nothing is selected, Text is empty and pidx stays
-               // 0. Both tails are then empty strings that fail to parse, so slidx and tidx are
+               // The list holds "1" to "20". If nothing is selected, Text is empty and digits stays
+               // 0. Both tails are then empty strings that fail to parse, so startTail and endTail are
                // both 0 and the entry is rejected as an invalid range.
-               int.TryParse(cmb_number_ofLastdigits1.Text, out pidx);
+               int.TryParse(cmb_number_ofLastdigits1.Text, out digits);
                uniqueIDStart = txt_unqu_id_start.Text;
-               // Substring needs at least pidx characters. This length check keeps the Substring
+               // Substring needs at least digits characters. This length check keeps the Substring
                // calls below from receiving a negative length.
-               if (uniqueIDStart.Length  < pidx)
+               if (uniqueIDStart.Length  < digits)
                {
                    MessageBox.Show( "Please enter the UniqueId length greater than number selected");
                }
                else
                {
                    uniqueIDEnd = txt_Unq_idSeriesENd.Text;
-                   if (uniqueIDEnd.Length < pidx)
+                   if (uniqueIDEnd.Length < digits)
                    {
                        MessageBox.Show( "Please enter the UniqueId length greater than number selected");
                    }
                        else
                        {
                             // The series is split into a shared prefix and a numeric tail of the
-                            // last pidx characters. For example, with start 20990516111146000810,
-                            // end 20990516111146000959 and pidx 3, slidx is 810, tidx is 959 and
+                            // last digits characters. For example, with start 20990516111146000810,
+                            // end 20990516111146000959 and digits 3, startTail is 810, endTail is 959 and
                             // both prefixes are "20990516111146000". That covers the 150 IDs from
                             // 810 through 959.
-                            int.TryParse(uniqueIDStart.Substring(uniqueIDStart.Length - pidx, pidx), out slidx);
-                            int.TryParse(uniqueIDEnd.Substring(uniqueIDEnd.Length - pidx, pidx), out tidx);
+                            int.TryParse(uniqueIDStart.Substring(uniqueIDStart.Length - digits, digits), out startTail);
+                            int.TryParse(uniqueIDEnd.Substring(uniqueIDEnd.Length - digits, digits), out endTail);
 
                             // Both IDs must have the same text before the counted digits. Only the
                             // tail is allowed to vary across the series.
-                            if (!uniqueIDStart.Substring(0, uniqueIDStart.Length - pidx).Equals(uniqueIDEnd.Substring(0, uniqueIDEnd.Length - pidx)))
+                            if (!uniqueIDStart.Substring(0, uniqueIDStart.Length - digits).Equals(uniqueIDEnd.Substring(0, uniqueIDEnd.Length - digits)))
                             {
                                 MessageBox.Show("Unique ID characters prior to the Last # of Digits in Series specified should match for both Unique ID Series Start and Unique ID Series End");
                             }
-                            else if (tidx > slidx)
+                            else if (endTail > startTail)
                             {
                                 retValue = sqldbcls.InsertNewDeviceINWHiteList(USB_Name,
-                                   product_no, vid, pid, uniqueIDStart, uniqueIDEnd, pidx, 1);
+                                   product_no, vid, pid, uniqueIDStart, uniqueIDEnd, digits, 1);
                                 // A false return means the row was inserted. A true return means a
                                 // matching record already exists.
                                 if (retValue == false)
@@ -523,11 +523,11 @@ namespace VelnoTec
                                     MessageBox.Show("Device information is inserted into whitelist");
                                     // The whitelist is read only after the insert, so the main
                                     // window's grid shows the new row.
-                                    SQLiteDataReader _reader1 = sqldbcls.fillwhiteList();
+                                    SQLiteDataReader whitelistReader = sqldbcls.fillwhiteList();
                                     // The null check covers only the next statement. The calls
                                     // after it need form_object to be set.
                                     if(form_object != null)
-                                    form_object.FillThe_Auto_displayed_WhiteListGrid(_reader1);
+                                    form_object.FillThe_Auto_displayed_WhiteListGrid(whitelistReader);
                                     form_object.RefershConnectedDevice();
                                     // The dialog is disposed only after the main window has been
                                     // refreshed. On a duplicate or validation message it stays
@@ -549,16 +549,16 @@ namespace VelnoTec
            }
            else
            {
-               string tempVar = cmb_UniqueIDFrom.Text;
+               string uniqueId = cmb_UniqueIDFrom.Text;
                retValue = sqldbcls.InsertNewDeviceINWHiteList(USB_Name,
-                     product_no, vid, pid, tempVar, tempVar, 0, 1);
+                     product_no, vid, pid, uniqueId, uniqueId, 0, 1);
 
                if (retValue == false)
                {
                    MessageBox.Show("Device information is inserted into whitelist");
-                    SQLiteDataReader _reader1 = sqldbcls.fillwhiteList();
+                    SQLiteDataReader whitelistReader = sqldbcls.fillwhiteList();
                     if(form_object != null)
-                    form_object.FillThe_Auto_displayed_WhiteListGrid(_reader1);
+                    form_object.FillThe_Auto_displayed_WhiteListGrid(whitelistReader);
                     form_object.RefershConnectedDevice();
                     this.Dispose();
                }
@@ -574,7 +574,7 @@ namespace VelnoTec
        private void UpdateTheExistingDevice()
        {
            int rd = 0;
-           string uIdStr = "";
+           string oldInstancePath = "";
            int idx = 0;
            bool retValue = false;
 
@@ -604,14 +604,14 @@ namespace VelnoTec
                    // This builds a USB device instance path from the original values. For example,
                    // VID 0652, PID 5E0E and ID 43228007FC52A202 give
                    // USB\VID_0652&PID_5E0E\43228007FC52A202.
-                   uIdStr = "USB\\VID_" + vid + "&PID_" + pid + "\\" + uniqueIDStart;
+                   oldInstancePath = "USB\\VID_" + vid + "&PID_" + pid + "\\" + uniqueIDStart;
                }
            }
            _reader.Close();
 
-           int iLen = 0;
-           int slidx = 0;
-           int tidx = 0;
+           int digits = 0;
+           int startTail = 0;
+           int endTail = 0;
            string new_usbName = txt_name.Text;
            string new_product_no = txt_Model_No.Text;
            string new_vid = txt_vid.Text;
@@ -622,25 +622,25 @@ namespace VelnoTec
 
            if (yes_No_checked)
            {
-               int.TryParse(cmb_number_ofLastdigits1.Text, out iLen);
+               int.TryParse(cmb_number_ofLastdigits1.Text, out digits);
                new_uniqueIDStart = txt_unqu_id_start.Text;
-               if (new_uniqueIDStart.Length < iLen)
+               if (new_uniqueIDStart.Length < digits)
                {
                    MessageBox.Show("Please enter the UniqueId length greater than number selected");
                }
                else
                {
                    new_uniqueIDEnd = txt_Unq_idSeriesENd.Text;
-                   if (new_uniqueIDEnd.Length < iLen)
+                   if (new_uniqueIDEnd.Length < digits)
                    {
                        MessageBox.Show("Please enter the UniqueId length greater than number selected");
                    }
                    else
                    {
-                       int.TryParse(new_uniqueIDStart.Substring(new_uniqueIDStart.Length - iLen, iLen), out slidx);
-                       int.TryParse(new_uniqueIDEnd.Substring(new_uniqueIDEnd.Length - iLen, iLen), out tidx);
+                       int.TryParse(new_uniqueIDStart.Substring(new_uniqueIDStart.Length - digits, digits), out startTail);
+                       int.TryParse(new_uniqueIDEnd.Substring(new_uniqueIDEnd.Length - digits, digits), out endTail);
 
-                       if (!new_uniqueIDStart.Substring(0, new_uniqueIDStart.Length - iLen).Equals(new_uniqueIDEnd.Substring(0, new_uniqueIDEnd.Length - iLen)))
+                       if (!new_uniqueIDStart.Substring(0, new_uniqueIDStart.Length - digits).Equals(new_uniqueIDEnd.Substring(0, new_uniqueIDEnd.Length - digits)))
                        {
                            MessageBox.Show("Unique ID characters prior to the Last # of Digits in Series specified should match for both Unique ID Series Start and Unique ID Series End");
                        }
@@ -648,22 +648,22 @@ namespace VelnoTec
                        {
                            // When updating, a series whose start and end tails are equal is
                            // accepted.
-                           if (tidx >= slidx)
+                           if (endTail >= startTail)
                            {
                                // Change detection compares against the fields captured by the edit
-                               // constructor. rowIndex holds the digit count the record was opened
+                               // constructor. stored_digits holds the digit count the record was opened
                                // with.
                                if (new_usbName == USB_Name && new_product_no == product_no &&
                                    new_vid == vid && new_pid == pid &&
                                    new_uniqueIDfrom == uniqueIDfrom && new_uniqueIDStart == uniqueIDStart && new_uniqueIDEnd == uniqueIDEnd &&
-                                   iLen == rowIndex)
+                                   digits == stored_digits)
                                {
                                    MessageBox.Show("No change in record");
                                    return;
                                }
 
                                retValue = sqldbcls.upDateExistingTable(new_usbName,
-                                    new_product_no, new_vid, new_pid, new_uniqueIDStart, new_uniqueIDEnd, iLen, idx);
+                                    new_product_no, new_vid, new_pid, new_uniqueIDStart, new_uniqueIDEnd, digits, idx);
 
                                // A true return from the update means another record already has
                                // these values, so the dialog stays open.
@@ -677,9 +677,9 @@ namespace VelnoTec
                                // refilled from the updated table.
                                form_object.getDetailDevice(null, null);
                                MessageBox.Show("Record updated");
-                               SQLiteDataReader _reader1 = sqldbcls.fillwhiteList();
+                               SQLiteDataReader whitelistReader = sqldbcls.fillwhiteList();
                                if(form_object != null)
-                               form_object.FillThe_Auto_displayed_WhiteListGrid(_reader1);
+                               form_object.FillThe_Auto_displayed_WhiteListGrid(whitelistReader);
                                form_object.refillGridONRemove();
                                this.Dispose();
                            }
@@ -695,37 +695,36 @@ namespace VelnoTec
            {
                // In single-ID mode an empty box is stored as it is. The help text describes this
                // as whitelisting every device of the VID or VID+PID.
-               string tempVar = cmb_UniqueIDFrom.Text;
+               string uniqueId = cmb_UniqueIDFrom.Text;
                retValue = sqldbcls.upDateExistingTable(new_usbName,
-                    new_product_no, new_vid, new_pid, tempVar, tempVar, 0, idx);
+                    new_product_no, new_vid, new_pid, uniqueId, uniqueId, 0, idx);
 
                // In single-ID mode, a true return is reported as no change, and the dialog stays
                // open.
                if (retValue == false)
                {
-                   // uIdStr stays empty when the lookup found no rows. In that case no device path
+                   // oldInstancePath stays empty when the lookup found no rows. In that case no device path
                    // is compared or disabled.
-                   if (!uIdStr.Equals(""))
+                   if (!oldInstancePath.Equals(""))
                    {
-                       string uIdStr1 = "USB\\VID_" + new_vid + "&PID_" + new_pid + "\\" + tempVar;
+                       string newInstancePath = "USB\\VID_" + new_vid + "&PID_" + new_pid + "\\" + uniqueId;
                        // This runs only when the edit changed VID, PID or unique ID. The old
                        // device path no longer matches this entry.
-                       if (!uIdStr.Equals(uIdStr1))
+                       if (!oldInstancePath.Equals(newInstancePath))
                        {
                            // The old device is disabled only if no other whitelist entry still
                            // covers its original VID, PID and unique ID.
-                           bool FLAG = sqldbcls.DeviceEntryInDatabase(vid,pid,uniqueIDStart);
-                           if (FLAG == false)
+                           if (!sqldbcls.DeviceEntryInDatabase(vid,pid,uniqueIDStart))
                            {
-                               form_object.Enable_Diable_Device(uIdStr, false, "updateExcistingTable");
+                               form_object.Enable_Diable_Device(oldInstancePath, false, "updateExcistingTable");
                            }
                        }
                    }
                    MessageBox.Show("Record is updated");
                    form_object.getDetailDevice(null, null);
-                   SQLiteDataReader _reader1 = sqldbcls.fillwhiteList();
+                   SQLiteDataReader whitelistReader = sqldbcls.fillwhiteList();
                    if(form_object != null)
-                   form_object.FillThe_Auto_displayed_WhiteListGrid(_reader1);
+                   form_object.FillThe_Auto_displayed_WhiteListGrid(whitelistReader);
                    form_object.refillGridONRemove();
                    this.Dispose();
                }
@@ -968,7 +967,7 @@ namespace VelnoTec
             }
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btn_close_Click(object sender, EventArgs e)
         {
             Dispose();
         }
@@ -985,14 +984,14 @@ namespace VelnoTec
             Cursor = Cursors.Default;
         }
 
-        private void button1_MouseEnter(object sender, EventArgs e)
+        private void btn_close_MouseEnter(object sender, EventArgs e)
         {
             btn_close.BackgroundImage = global::VelnoTec.Properties.Resources.close_hover;
             btn_close.BackColor = Color.FromArgb(255, 255, 255);
             Cursor = Cursors.Hand;
         }
 
-        private void button1_MouseLeave(object sender, EventArgs e)
+        private void btn_close_MouseLeave(object sender, EventArgs e)
         {
             btn_close.BackgroundImage = global::VelnoTec.Properties.Resources.close;
             Cursor = Cursors.Default;
