@@ -156,10 +156,9 @@ namespace VelnoTec
 
         private void btn_add_Click(object sender, EventArgs e)
         {
-            int rd = 0;
             try
             {
-                rd = sqldbcls.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
+                sqldbcls.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
             }
             catch (Exception ex) { }
 
@@ -184,39 +183,39 @@ namespace VelnoTec
                 // that into the "Enter the values" message.
                 int Int_Min = cmb_min.SelectedIndex;
                 uniqueID_min = cmb_min.Items[Int_Min].ToString();
-                int a;
-                bool flag = int.TryParse(uniqueID_min, out a);
+                int min;
+                bool flag = int.TryParse(uniqueID_min, out min);
 
                 int Int_max_ = cmb_max.SelectedIndex;
-                int o = 0;
+                int max = 0;
                 bool flag2 = false;
                 // -1 means no maximum is selected. flag2 then stays false and the padding step is
                 // skipped.
                 if (Int_max_ >= 0)
                 {
                     uniqueID_max = cmb_max.Items[Int_max_].ToString();
-                    flag2 = int.TryParse(uniqueID_max, out o);
+                    flag2 = int.TryParse(uniqueID_max, out max);
                 }
-                if (flag2 && flag == true && o >= a)
+                if (flag2 && flag == true && max >= min)
                 {
                     sqldbcls.CreateTables();
                     // Values below 10 get a leading zero, so 7 becomes "07", 42 stays "42" and 100
                     // stays "100".
-                    if (a < 10)
+                    if (min < 10)
                     {
-                        uniqueID_min = "0"+a.ToString();
+                        uniqueID_min = "0"+min.ToString();
                     }
                     else
 		            {
-			          uniqueID_min = a.ToString();
+			          uniqueID_min = min.ToString();
 		            }
-                    if (o < 10)
+                    if (max < 10)
                     {
-                        uniqueID_max = "0" + o.ToString();
+                        uniqueID_max = "0" + max.ToString();
                     }
                     else
                     {
-                        uniqueID_max = o.ToString();
+                        uniqueID_max = max.ToString();
                     }
                 }
 
@@ -251,8 +250,8 @@ namespace VelnoTec
        {
            int Int_Min = cmb_min.SelectedIndex;
            string _Min = cmb_min.Items[Int_Min].ToString();
-           int a;
-           bool flag=int.TryParse(_Min,out a);
+           int min;
+           bool flag=int.TryParse(_Min,out min);
            
            if (flag)
            {
@@ -260,7 +259,7 @@ namespace VelnoTec
                cmb_max.Items.Clear();
                // The maximum list starts at the chosen minimum, so any maximum picked is at least
                // the minimum. For example, a minimum of 5 gives 5 to 100, and index 0 is 5.
-               for (int i = a; i <= 100; i++)
+               for (int i = min; i <= 100; i++)
                {
                    cmb_max.Items.Add(i);
                }
@@ -298,38 +297,38 @@ namespace VelnoTec
            {
                int Int_Min = cmb_min.SelectedIndex;
                string _Min = cmb_min.Items[Int_Min].ToString();
-               int a;
-               bool flag = int.TryParse(_Min, out a);
+               int min;
+               bool flag = int.TryParse(_Min, out min);
 
                // The same two-digit padding as in btn_add_Click applies here. The padded text is
-               // used only as a string, while the numeric values a and b are what get compared.
-               if (a < 10)
+               // used only as a string, while the numeric values min and max are what get compared.
+               if (min < 10)
                {
-                   _Min = "0" + a.ToString();
+                   _Min = "0" + min.ToString();
                }
 
                int Int_max = cmb_max.SelectedIndex;
                if (Int_max >= 0)
                {
                    string _max = cmb_max.Items[Int_max].ToString();
-                   int b;
-                   bool flag2 = int.TryParse(_max, out b);
+                   int max;
+                   bool flag2 = int.TryParse(_max, out max);
 
-                   if (b < 10)
+                   if (max < 10)
                    {
-                       _max = "0" + b.ToString();
+                       _max = "0" + max.ToString();
                    }
 
                    // A range is accepted only when both values parse and the maximum is not below
                    // the minimum.
-                   if (flag2 && flag == true && b >= a)
+                   if (flag2 && flag == true && max >= min)
                    {
 
                        // return if nothing has been changed
                        if (old_usbName == USB_Name && old_product_no == product_no &&
                            old_vid == vid && old_pid == pid &&
                            old_uniqueIDfrom == uniqueIDfrom &&
-                           b == amax && a == aMin)
+                           max == amax && min == aMin)
                        {
                            MessageBox.Show("No change in record");
                            return;
@@ -439,8 +438,8 @@ namespace VelnoTec
                    int from = 0;
                    int to = 0;
 
-                   bool flag1 = int.TryParse(tempFromStr, out from);
-                   bool flag2 = int.TryParse(tempToStr, out to);
+                   int.TryParse(tempFromStr, out from);
+                   int.TryParse(tempToStr, out to);
 
                    for (int i = from; i <= to; i++)
                    {
@@ -452,10 +451,9 @@ namespace VelnoTec
 
        private void insertnewDeviceInWhitelist()
        {
-           int rd = 0;
            try
            {
-               rd = sqldbcls.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
+               sqldbcls.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
            }
            catch (Exception ex) { }
 
@@ -573,14 +571,13 @@ namespace VelnoTec
 
        private void UpdateTheExistingDevice()
        {
-           int rd = 0;
            string oldInstancePath = "";
            int idx = 0;
            bool retValue = false;
 
            try
            {
-               rd = sqldbcls.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
+               sqldbcls.getRowCount(SqliteDataBaseClass.TABLE_NAME_WHITELIST);
            }
            catch (Exception ex) { }
 
