@@ -54,7 +54,7 @@ namespace VelnoTec
             this.lbl_whitListseris_cnfrm = new System.Windows.Forms.Label();
             this.panel6 = new System.Windows.Forms.Panel();
             this.pictureBox_unq_id = new System.Windows.Forms.PictureBox();
-            this.und_id_ibl = new System.Windows.Forms.Label();
+            this.unq_id_lbl = new System.Windows.Forms.Label();
             this.cmb_UniqueIDFrom = new System.Windows.Forms.TextBox();
             this.panel7 = new System.Windows.Forms.Panel();
             this.pictureBox_no_ofLastDgt = new System.Windows.Forms.PictureBox();
@@ -416,7 +416,7 @@ namespace VelnoTec
             // 
             this.panel6.BackColor = System.Drawing.Color.White;
             this.panel6.Controls.Add(this.pictureBox_unq_id);
-            this.panel6.Controls.Add(this.und_id_ibl);
+            this.panel6.Controls.Add(this.unq_id_lbl);
             this.panel6.Controls.Add(this.cmb_UniqueIDFrom);
             this.panel6.Location = new System.Drawing.Point(39, 251);
             this.panel6.Name = "panel6";
@@ -433,19 +433,19 @@ namespace VelnoTec
             this.pictureBox_unq_id.TabStop = false;
             this.pictureBox_unq_id.Visible = false;
             // 
-            // und_id_ibl
+            // unq_id_lbl
             // 
-            this.und_id_ibl.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.und_id_ibl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(55)))), ((int)(((byte)(55)))));
-            this.und_id_ibl.Location = new System.Drawing.Point(3, 6);
-            this.und_id_ibl.Margin = new System.Windows.Forms.Padding(0);
-            this.und_id_ibl.Name = "und_id_ibl";
-            this.und_id_ibl.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.und_id_ibl.Size = new System.Drawing.Size(165, 20);
-            this.und_id_ibl.TabIndex = 3;
-            this.und_id_ibl.Text = "UniqueID";
-            this.und_id_ibl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.und_id_ibl.Click += new System.EventHandler(this.und_id_ibl_Click);
+            this.unq_id_lbl.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.unq_id_lbl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(55)))), ((int)(((byte)(55)))));
+            this.unq_id_lbl.Location = new System.Drawing.Point(3, 6);
+            this.unq_id_lbl.Margin = new System.Windows.Forms.Padding(0);
+            this.unq_id_lbl.Name = "unq_id_lbl";
+            this.unq_id_lbl.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.unq_id_lbl.Size = new System.Drawing.Size(165, 20);
+            this.unq_id_lbl.TabIndex = 3;
+            this.unq_id_lbl.Text = "UniqueID";
+            this.unq_id_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.unq_id_lbl.Click += new System.EventHandler(this.und_id_ibl_Click);
             // 
             // cmb_UniqueIDFrom
             // 
@@ -916,7 +916,7 @@ namespace VelnoTec
         private System.Windows.Forms.ComboBox cmb_yes_no;
         private System.Windows.Forms.Label lbl_whitListseris_cnfrm;
         private System.Windows.Forms.Panel panel6;
-        private System.Windows.Forms.Label und_id_ibl;
+        private System.Windows.Forms.Label unq_id_lbl;
         private System.Windows.Forms.TextBox cmb_UniqueIDFrom;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.ComboBox cmb_number_ofLastdigits1;

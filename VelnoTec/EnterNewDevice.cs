@@ -362,7 +362,7 @@ namespace VelnoTec
        {
            if (cmb_yes_no.Text == "Yes")
            {
-               und_id_ibl.Enabled = false;
+               unq_id_lbl.Enabled = false;
                cmb_UniqueIDFrom.Enabled = false;
                lbl_lastnumber.Enabled = true;
                cmb_number_ofLastdigits1.Enabled = true;
@@ -373,7 +373,7 @@ namespace VelnoTec
            }
            else
            {
-               und_id_ibl.Enabled = true;
+               unq_id_lbl.Enabled = true;
                cmb_UniqueIDFrom.Enabled = true;
                lbl_lastnumber.Enabled = false;
                cmb_number_ofLastdigits1.Enabled = false;
@@ -998,7 +998,7 @@ namespace VelnoTec
         {
             if (Rad_btn_yes.Checked)
             {
-                und_id_ibl.Enabled = false;
+                unq_id_lbl.Enabled = false;
                 cmb_UniqueIDFrom.Enabled = false;
                 lbl_lastnumber.Enabled = true;
                 cmb_number_ofLastdigits1.Enabled = true;
@@ -1009,7 +1009,7 @@ namespace VelnoTec
             }
             else
             {
-                und_id_ibl.Enabled = true;
+                unq_id_lbl.Enabled = true;
                 cmb_UniqueIDFrom.Enabled = true;
                 lbl_lastnumber.Enabled = false;
                 cmb_number_ofLastdigits1.Enabled = false;
@@ -1039,7 +1039,7 @@ namespace VelnoTec
                 lbl_yes.Image = global::VelnoTec.Properties.Resources.radio_checked;
                 labl_No.Image = global::VelnoTec.Properties.Resources.radio;
 
-                und_id_ibl.Enabled = false;
+                unq_id_lbl.Enabled = false;
                 cmb_UniqueIDFrom.Enabled = false;
                 lbl_lastnumber.Enabled = true;
                 cmb_number_ofLastdigits1.Enabled = true;
@@ -1071,7 +1071,7 @@ namespace VelnoTec
                 labl_No.Image = global::VelnoTec.Properties.Resources.radio_checked;
                 lbl_yes.Image = global::VelnoTec.Properties.Resources.radio;
 
-                und_id_ibl.Enabled = true;
+                unq_id_lbl.Enabled = true;
                 cmb_UniqueIDFrom.Enabled = true;
                 lbl_lastnumber.Enabled = false;
                 cmb_number_ofLastdigits1.Enabled = false;
