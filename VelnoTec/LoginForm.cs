@@ -373,10 +373,9 @@ namespace VelnoTec
 
             sqDBcls.upDatepasswordInTable(username, password);
 
-            SQLiteCommand sql = sqDBcls.CreateCMD();
-            string SQL = "SELECT * FROM PassRegistration";
+            SQLiteCommand cmd = sqDBcls.CreateCMD();
 
-            SQLiteDataReader dr = sqDBcls.ExecuteQuerySQL(SQL, sql);
+            SQLiteDataReader dr = sqDBcls.ExecuteQuerySQL("SELECT * FROM PassRegistration", cmd);
             if (dr.HasRows)
             {
                 while (dr.Read())

@@ -114,10 +114,8 @@ namespace VelnoTec
                 
 
                 System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)req.GetResponse();
-                System.Text.Encoding encoding = System.Text.Encoding.Default;
-
                 System.IO.Stream objStream = response.GetResponseStream();
-                System.IO.StreamReader objReader = new System.IO.StreamReader(objStream, encoding);
+                System.IO.StreamReader objReader = new System.IO.StreamReader(objStream, System.Text.Encoding.Default);
                 string sResult = objReader.ReadToEnd();
                 objReader.Close();
                 objStream.Close();
