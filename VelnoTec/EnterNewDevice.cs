@@ -476,9 +476,9 @@ namespace VelnoTec
 
            if (yes_No_checked)
            {
-               // The list holds "1" to "20". If nothing is selected, Text is empty and digits stays
-               // 0. Both tails are then empty strings that fail to parse, so startTail and endTail are
-               // both 0 and the entry is rejected as an invalid range.
+               // The list holds "1" to "20". If nothing is selected, Text is empty and digits
+               // stays 0. Both tails are then empty strings that fail to parse, so startTail and
+               // endTail are both 0 and the entry is rejected as an invalid range.
                int.TryParse(cmb_number_ofLastdigits1.Text, out digits);
                uniqueIDStart = txt_unqu_id_start.Text;
                // Substring needs at least digits characters. This length check keeps the Substring
@@ -497,9 +497,10 @@ namespace VelnoTec
                        else
                        {
                             // The series is split into a shared prefix and a numeric tail of the
-                            // last digits characters. For example, with start 20990516111146000810,
-                            // end 20990516111146000959 and digits 3, startTail is 810, endTail is 959 and
-                            // both prefixes are "20990516111146000". That covers the 150 IDs from
+                            // last `digits` characters. For example, with start
+                            // 20990516111146000810, end 20990516111146000959 and digits 3,
+                            // startTail is 810, endTail is 959 and both prefixes are
+                            // "20990516111146000". That covers the 150 IDs from
                             // 810 through 959.
                             int.TryParse(uniqueIDStart.Substring(uniqueIDStart.Length - digits, digits), out startTail);
                             int.TryParse(uniqueIDEnd.Substring(uniqueIDEnd.Length - digits, digits), out endTail);
@@ -700,8 +701,8 @@ namespace VelnoTec
                // open.
                if (retValue == false)
                {
-                   // oldInstancePath stays empty when the lookup found no rows. In that case no device path
-                   // is compared or disabled.
+                   // oldInstancePath stays empty when the lookup found no rows. In that case no
+                   // device path is compared or disabled.
                    if (!oldInstancePath.Equals(""))
                    {
                        string newInstancePath = "USB\\VID_" + new_vid + "&PID_" + new_pid + "\\" + uniqueId;
